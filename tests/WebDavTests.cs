@@ -50,7 +50,7 @@ namespace WebDav.Tests
 			protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
 			{
 				Request = request;
-				return Task.FromResult(new HttpResponseMessage((System.Net.HttpStatusCode)403) { ReasonPhrase = "Denied" });
+				return Task.FromResult(new HttpResponseMessage(System.Net.HttpStatusCode.Forbidden) { ReasonPhrase = "Denied" });
 			}
 		}
 	}
